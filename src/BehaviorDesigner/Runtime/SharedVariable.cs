@@ -64,7 +64,18 @@ public class SharedVariable<T> : SharedVariable
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The flags differ from the mValue read because obj is an invoke result here, not an
 			// address inside this object.
-			return IL2CPP.PointerToValueGeneric<T>(obj, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T>(obj, returnNewInstance: false, isFieldPointer: false);
+		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			void** ptr = stackalloc void*[1];
+			// One argument: a value type goes by the address of the value, a string as a native
+			// string, any other T as its object pointer (null becomes zero).
+			*ptr = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (typeof(T) == typeof(string) ? (void*)IL2CPP.ManagedStringToIl2Cpp((string)(object)value) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -186,7 +197,7 @@ public class SharedVariable<T> : SharedVariable
 		{
 			// Reads T in place at the field address with no native call. Only a getter is exposed
 			// here.
-			return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mValue)), returnNewInstance: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mValue)), returnNewInstance: true, isFieldPointer: true);
 		}
 	}
 }

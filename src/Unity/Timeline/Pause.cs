@@ -124,14 +124,14 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Timeline
         /// </summary>
         private static readonly System.IntPtr NativeFieldInfoPtr_targetGameObject;
 
-        public unsafe BehaviorDesigner.Runtime.Tasks.SharedGameObject targetGameObject
+        public unsafe BehaviorDesigner.Runtime.SharedGameObject targetGameObject
         {
             get
             {
                 // Reads the raw reference at the field's native offset. A zero pointer becomes
                 // null; any other pointer is mapped to a managed wrapper by the object pool.
                 IntPtr value = *(IntPtr*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetGameObject));
-                return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BehaviorDesigner.Runtime.Tasks.SharedGameObject>(value);
+                return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BehaviorDesigner.Runtime.SharedGameObject>(value);
             }
             set
             {

@@ -144,7 +144,7 @@ public class GetCenter : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 942709, XrefRangeEnd = 942722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnStart()
+	public unsafe override void OnStart()
 	{
 		// This runs first so that a wrapper without a native object fails here, before any native
 		// call is made.
@@ -172,7 +172,7 @@ public class GetCenter : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnReset()
+	public unsafe override void OnReset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -186,7 +186,7 @@ public class GetCenter : Action
 	/// </summary>
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 129373, RefRangeEnd = 129377, XrefRangeStart = 129373, XrefRangeEnd = 129377, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public GetCenter()
+	public unsafe GetCenter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetCenter>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

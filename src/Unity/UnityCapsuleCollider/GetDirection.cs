@@ -139,7 +139,7 @@ public class GetDirection : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 942732, XrefRangeEnd = 942745, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnStart()
+	public unsafe override void OnStart()
 	{
 		// Fails early if this wrapper is not backed by a native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -165,7 +165,7 @@ public class GetDirection : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnReset()
+	public unsafe override void OnReset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -179,7 +179,7 @@ public class GetDirection : Action
 	/// </summary>
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 129373, RefRangeEnd = 129377, XrefRangeStart = 129373, XrefRangeEnd = 129377, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public GetDirection()
+	public unsafe GetDirection()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetDirection>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
