@@ -25,6 +25,12 @@ public static unsafe class NativeSide
 			IntPtr klass = IL2CPP.GetIl2CppClass(Assembly, Namespace, name);
 			Il2CppHost.SetBody(IL2CPP.GetIl2CppMethod(klass, false, "op_Implicit", Namespace + "." + name, valueType), (obj, args) => SetValue(IL2CPP.il2cpp_object_new(klass), args[0]));
 		}
+		// The op_Implicit that the binding resolves by token.
+		foreach ((string name, int token) in new[] { ("SharedMaterial", 100663745), ("SharedObjectList", 100663752), ("SharedGenericVariable", 100663738), ("SharedNamedVariable", 100663749) })
+		{
+			IntPtr klass = IL2CPP.GetIl2CppClass(Assembly, Namespace, name);
+			Il2CppHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, token), (obj, args) => SetValue(IL2CPP.il2cpp_object_new(klass), args[0]));
+		}
 		IntPtr behavior = IL2CPP.GetIl2CppClass(Assembly, Namespace, "Behavior");
 		Il2CppHost.SetBody(IL2CPP.GetIl2CppMethod(behavior, false, "SetVariable", "System.Void", "System.String", Namespace + ".SharedVariable"), (obj, args) =>
 		{
