@@ -336,6 +336,8 @@ namespace UnityEngine
 		static Collider() => Il2CppClassPointerStore<Collider>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Collider");
 		public Collider(IntPtr pointer) : base(pointer) { }
 		public Collider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Collider>.NativeClassPtr)) { }
+
+		public bool enabled { get; set; } = true;
 	}
 
 	public class CharacterController : Collider
