@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using BehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Xunit;
 using Box2D = BehaviorDesigner.Runtime.Tasks.Unity.UnityBoxCollider2D;
@@ -36,7 +37,19 @@ public class UnityTasksPart2Tests
 		.Single(f => f.Name == "NativeMethodInfoPtr_" + name || f.Name.StartsWith("NativeMethodInfoPtr_" + name + "_", StringComparison.Ordinal))
 		.GetValue(null), body);
 
-	private static T Get<T>(IntPtr task, IntPtr field) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => Il2CppHost.ReadObject<T>(task, field);
+	private static T Get<T>(IntPtr task, IntPtr field) where T : Il2CppObjectBase => Il2CppHost.ReadObject<T>(task, field);
+
+	/// <summary>Every reference field of the task is set, and its wrapper property gives back what the game sees
+	/// in the object.</summary>
+	private static void SeenAlike<TTask>(TTask task) where TTask : Il2CppObjectBase
+	{
+		foreach (PropertyInfo p in typeof(TTask).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(p => typeof(Il2CppObjectBase).IsAssignableFrom(p.PropertyType)))
+		{
+			IntPtr stored = Il2CppHost.Read<IntPtr>(task.Pointer, Native.Field<TTask>(p.Name));
+			Assert.NotEqual(IntPtr.Zero, stored);
+			Assert.Equal(stored, ((Il2CppObjectBase)p.GetValue(task)).Pointer);
+		}
+	}
 
 	/// <summary>The game's OnStart and OnReset of a task that caches a component of its target's object: OnStart
 	/// finds the cache as the test set it through the wrapper (prevGameObject is the target's object, the
@@ -64,8 +77,9 @@ public class UnityTasksPart2Tests
 		return task.OnUpdate();
 	}
 
-	private static void Reset(Tasks.Task task, int[] calls, Func<object> targetGameObject)
+	private static void Reset<TTask>(TTask task, int[] calls, Func<object> targetGameObject) where TTask : Tasks.Task
 	{
+		SeenAlike(task);
 		task.OnReset();
 		Assert.Equal(new[] { 1, 1 }, calls);
 		Assert.Null(targetGameObject());
@@ -98,7 +112,7 @@ public class UnityTasksPart2Tests
 		Assert.Equal("crate(Clone)", clone.name);
 		Assert.Equal(new Vector3(1f, 2f, 3f), clone.transform.position);
 		Assert.Equal(Quaternion.Euler(0f, 90f, 0f), clone.transform.localRotation);
-		Assert.Equal("crate", task.targetGameObject.Value.name);
+		SeenAlike(task);
 		task.OnReset();
 		Assert.Equal(1, resets);
 		Assert.Null(task.storeResult);
@@ -132,8 +146,6 @@ public class UnityTasksPart2Tests
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.True(turret.transform.right == new Vector3(0f, 0f, -1f), turret.transform.right.ToString());
 		Assert.Equal(Vector3.up, task.worldUp);
-		Assert.Same(turret.transform, task.targetTransform);
-		Assert.Same(turret, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -163,9 +175,6 @@ public class UnityTasksPart2Tests
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal((body, new Vector3(0f, 10f, 0f), new Vector3(1f, 0f, 2f), ForceMode.Acceleration), applied);
 		Assert.Equal(ForceMode.Acceleration, task.forceMode);
-		Assert.Equal(new Vector3(1f, 0f, 2f), task.position.Value);
-		Assert.Same(body, task.rigidbody);
-		Assert.Same(crate, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -192,9 +201,6 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal(new Vector3(2f, -1f, 7f), player.transform.position);
-		Assert.Equal(new Vector2(2f, -1f), task.position.Value);
-		Assert.Same(body, task.rigidbody2D);
-		Assert.Same(player, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -214,7 +220,7 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, task.OnUpdate());
 		Assert.True(task.storeValue.Value);
-		Assert.Same(capsule, task.specifiedCollider.Value);
+		SeenAlike(task);
 		task.OnReset();
 		Assert.Equal(1, resets);
 		Assert.Null(task.specifiedCollider);
@@ -236,8 +242,6 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal(new Vector2(2f, 3f), box.size);
-		Assert.Same(box, task.boxCollider2D);
-		Assert.Same(wall, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -258,8 +262,6 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal(new Vector3(1.5f, -2f, 0f), task.storeValue.Value);
-		Assert.Same(circle, task.circleCollider2D);
-		Assert.Same(coin, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -280,9 +282,6 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal((capsule, new Vector3(0f, 0.9f, 0.1f)), set);
-		Assert.Equal(new Vector3(0f, 0.9f, 0.1f), task.center.Value);
-		Assert.Same(capsule, task.capsuleCollider);
-		Assert.Same(guard, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -303,9 +302,6 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal((sphere, new Vector3(0.5f, 0f, -1f)), set);
-		Assert.Equal(new Vector3(0.5f, 0f, -1f), task.center.Value);
-		Assert.Same(sphere, task.sphereCollider);
-		Assert.Same(ball, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -326,9 +322,6 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
 		Assert.Equal(new Vector3(1.5f, 0f, -1f), hero.transform.position);
-		Assert.Equal(new Vector3(0.5f, 0f, -2f), task.motion.Value);
-		Assert.Same(controller, task.characterController);
-		Assert.Same(hero, task.prevGameObject);
 		Reset(task, calls, () => task.targetGameObject);
 	}
 
@@ -350,7 +343,7 @@ public class UnityTasksPart2Tests
 		Assert.Equal(TaskStatus.Success, task.OnUpdate());
 		task.layerMask = 1 << 9;
 		Assert.Equal(TaskStatus.Failure, task.OnUpdate());
-		Assert.Equal(new Vector3(10f, 1f, 0f), task.endPosition.Value);
+		SeenAlike(task);
 		task.OnReset();
 		Assert.Equal(1, resets);
 		Assert.Equal(-1, task.layerMask.value);
@@ -412,6 +405,7 @@ public class UnityTasksPart2Tests
 		Assert.Equal(4.5f, task.storeHitDistance.Value, 4);
 		Assert.Equal(Space.Self, task.space);
 		Assert.Equal(1 << 8, task.layerMask.value);
+		SeenAlike(task);
 		task.OnReset();
 		Assert.Equal(1, resets);
 		Assert.Null(task.originGameObject);
