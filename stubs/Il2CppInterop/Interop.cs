@@ -50,13 +50,6 @@ namespace Il2CppInterop.Runtime.Runtime
 			return (T)Activator.CreateInstance(type, ptr);
 		}
 	}
-
-	public class ObjectCollectedException : Exception
-	{
-		public ObjectCollectedException(string message) : base(message)
-		{
-		}
-	}
 }
 
 namespace Il2CppInterop.Runtime
@@ -152,14 +145,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		public Il2CppStructArray(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public Il2CppStructArray(T[] arr) : base(NewArray(arr.Length, sizeof(T)))
-		{
-			for (int i = 0; i < arr.Length; i++)
-				((T*)(Pointer + DataOffset))[i] = arr[i];
-		}
-
-		public T this[int index] => ((T*)(Pointer + DataOffset))[(uint)index < (uint)Length ? index : throw new IndexOutOfRangeException()];
 	}
 }
 
@@ -168,9 +153,9 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
 	public sealed class CallerCountAttribute : Attribute
 	{
-		public CallerCountAttribute(int count) => Count = count;
-
-		public int Count { get; }
+		public CallerCountAttribute(int count)
+		{
+		}
 	}
 
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
@@ -187,9 +172,9 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All, Inherited = false)]
 	public sealed class ObfuscatedNameAttribute : Attribute
 	{
-		public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
-
-		public string ObfuscatedName { get; }
+		public ObfuscatedNameAttribute(string obfuscatedName)
+		{
+		}
 	}
 }
 

@@ -638,10 +638,7 @@ namespace UnityEngine
 
 		public AddComponentMenu(string menuName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddComponentMenu>.NativeClassPtr))
 		{
-			componentMenu = menuName;
 		}
-
-		public string componentMenu { get; }
 	}
 }
 

@@ -49,9 +49,7 @@ namespace UnityEngine
 	/// A cast that starts overlapping a collider hits it at distance 0.</summary>
 	public static class Physics2D
 	{
-		public const int IgnoreRaycastLayer = 4;
 		public const int DefaultRaycastLayers = -5;
-		public const int AllLayers = -1;
 
 		internal static readonly Vector2 DefaultGravity = new(0f, -9.81f);
 
@@ -134,7 +132,6 @@ namespace UnityEngine
 	public static class Mathf
 	{
 		public const float PI = MathF.PI;
-		public const float Infinity = float.PositiveInfinity;
 		public const float Deg2Rad = MathF.PI / 180f;
 		public const float Rad2Deg = 180f / MathF.PI;
 
@@ -148,6 +145,5 @@ namespace UnityEngine
 		public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
 
 		/// <summary>Equal within a millionth of the larger magnitude (or 8 float epsilons near zero).</summary>
-		public static bool Approximately(float a, float b) => MathF.Abs(b - a) < MathF.Max(1E-06f * MathF.Max(MathF.Abs(a), MathF.Abs(b)), float.Epsilon * 8f);
 	}
 }

@@ -249,11 +249,9 @@ namespace UnityEngine
 		}
 
 		public static Color red => new(1f, 0f, 0f, 1f);
-		public static Color green => new(0f, 1f, 0f, 1f);
 		public static Color blue => new(0f, 0f, 1f, 1f);
 		public static Color cyan => new(0f, 1f, 1f, 1f);
 		public static Color white => new(1f, 1f, 1f, 1f);
-		public static Color black => new(0f, 0f, 0f, 1f);
 
 		public static bool operator ==(Color l, Color r) => l.Equals(r);
 		public static bool operator !=(Color l, Color r) => !l.Equals(r);
@@ -354,25 +352,11 @@ namespace UnityEngine
 			return r;
 		}
 
-		/// <summary>Transforms a point, with the projective divide.</summary>
-		public Vector3 MultiplyPoint(Vector3 p)
-		{
-			Vector3 v = MultiplyPoint3x4(p);
-			float w = m30 * p.x + m31 * p.y + m32 * p.z + m33;
-			return v / w;
-		}
-
 		/// <summary>Transforms a point by the affine part only.</summary>
 		public Vector3 MultiplyPoint3x4(Vector3 p) => new(
 			m00 * p.x + m01 * p.y + m02 * p.z + m03,
 			m10 * p.x + m11 * p.y + m12 * p.z + m13,
 			m20 * p.x + m21 * p.y + m22 * p.z + m23);
-
-		/// <summary>Transforms a direction (no translation).</summary>
-		public Vector3 MultiplyVector(Vector3 v) => new(
-			m00 * v.x + m01 * v.y + m02 * v.z,
-			m10 * v.x + m11 * v.y + m12 * v.z,
-			m20 * v.x + m21 * v.y + m22 * v.z);
 
 		public static bool operator ==(Matrix4x4 a, Matrix4x4 b) => a.Equals(b);
 		public static bool operator !=(Matrix4x4 a, Matrix4x4 b) => !a.Equals(b);
