@@ -28,7 +28,7 @@ public class CoreJobTests
 	});
 
 	private static object Sample(Type type, int i) => type == typeof(string) ? "text" + i : type == typeof(bool) ? true : type == typeof(int) ? (object)(100000 + i)
-		: type.IsEnum ? Enum.ToObject(type, 1 + i % 3) : type == typeof(Behavior) ? new TestBehavior() : type == typeof(SharedVariable) ? new SharedFloat()
+		: type.IsEnum ? Enum.ToObject(type, 1 + i % 3) : type == typeof(Behavior) ? Native.NewBehavior() : type == typeof(SharedVariable) ? new SharedFloat()
 		: Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(ClassOf(type)));
 
 	/// <summary>Writes a distinct value to every field property the wrapper's class declares, then reads each back
@@ -223,7 +223,7 @@ public class CoreJobTests
 		FieldsRoundTrip(tree);
 
 		// The loader's constructor keeps the behaviour and the delegate; LoadBehavior builds the tree.
-		var behavior = new TestBehavior();
+		var behavior = Native.NewBehavior();
 		var load = new Il2CppSystem.Func<Behavior, UnityEngine.GameObject, string, UnityEngine.Transform, Tree>(IL2CPP.il2cpp_object_new(ClassOf(typeof(Il2CppSystem.Func<Behavior, UnityEngine.GameObject, string, UnityEngine.Transform, Tree>))));
 		IntPtr behaviorField = Native.Field<Loader>("behavior"), actionField = Native.Field<Loader>("loadBehaviorAction"), treeField = Native.Field<Loader>("behaviorTree");
 		Native.On<Loader>("_ctor", (obj, args) => { Il2CppHost.Write(obj, behaviorField, args[0]); Il2CppHost.Write(obj, actionField, args[1]); return IntPtr.Zero; });
@@ -273,7 +273,7 @@ public class CoreJobTests
 			Il2CppHost.Write(iterator, owner, obj);
 			return iterator;
 		});
-		var behavior = new TestBehavior();
+		var behavior = Native.NewBehavior();
 		var routine = new Il2CppSystem.Collections.IEnumerator(IL2CPP.il2cpp_object_new(Native.Class<Il2CppSystem.Collections.IEnumerator>()));
 		var coroutine = new TaskCoroutine(behavior, routine, "wander");
 		Assert.Equal((behavior.Pointer, routine.Pointer, "wander"), (coroutine.mParent.Pointer, coroutine.mCoroutineEnumerator.Pointer, coroutine.mCoroutineName));

@@ -1,5 +1,5 @@
 // Job 10: the managed tasks, run as the library's users run them: made with new, shared variables set,
-// transform/gameObject/Owner set to objects of a stand-in scene, then OnAwake/OnStart and OnUpdate frame by frame.
+// transform/gameObject set to objects of a stand-in scene (Owner written natively, as the game does), then OnAwake/OnStart and OnUpdate frame by frame.
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Unity.QDActions;
 using BehaviorDesigner.Runtime.Tasks.Unity.QDPhysics2D;
@@ -36,11 +36,10 @@ public class ManagedTaskTests
 	}
 
 	/// <summary>Puts the task on its owner, as the tree does, then runs OnAwake and OnStart.</summary>
-	private static T Started<T>(T task, GameObject owner, Behavior behavior = null) where T : Task
+	private static T Started<T>(T task, GameObject owner) where T : Task
 	{
 		task.gameObject = owner;
 		task.transform = owner.transform;
-		task.Owner = behavior;
 		task.OnAwake();
 		task.OnStart();
 		return task;
@@ -189,15 +188,17 @@ public class ManagedTaskTests
 	}
 
 	/// <summary>A guard at (10, 0) facing left (yaw 0) or right (yaw 180), a target circle at the offset from it.</summary>
-	private static (SemicircleCheck task, GameObject guard, GameObject prey, TestBehavior behavior) Semicircle(float dx, float dy, float yaw = 0f, float angle = 90f, float offset = 0f)
+	/// <summary>The task's Owner is a native behaviour object that the game wrote into its native field.</summary>
+	private static (SemicircleCheck task, GameObject guard, GameObject prey, System.IntPtr behavior) Semicircle(float dx, float dy, float yaw = 0f, float angle = 90f, float offset = 0f)
 	{
 		FrameLoop.Reset();
 		GameObject guard = Body("guard", 10f, 0f), prey = Body("prey", 10f + dx, dy);
 		guard.transform.localRotation = Quaternion.Euler(0f, yaw, 0f);
 		prey.AddComponent<CircleCollider2D>();
-		var behavior = guard.AddComponent<TestBehavior>();
+		System.IntPtr behavior = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Native.Class<Behavior>());
 		var task = new SemicircleCheck { angle = angle, Offsetangle = offset, waitTime = 1f, storeHitObject = new SharedGameObject(), storeHitPosition = Vector3.zero };
-		return (Started(task, guard, behavior), guard, prey, behavior);
+		Il2CppInterop.Runtime.Il2CppHost.Write(task.Pointer, Native.Field<Task>("Owner"), behavior);
+		return (Started(task, guard), guard, prey, behavior);
 	}
 
 	[Fact]
@@ -207,7 +208,7 @@ public class ManagedTaskTests
 		Assert.Equal(TaskStatus.Success, Frame(task, 0.4f));
 		Assert.Same(prey, task.storeHitObject.Value);
 		Near(new Vector3(8f, -1f, 0f), task.storeHitPosition.Value);
-		Assert.True(new SharedBool(NativeSide.Variable(behavior.Pointer, "canAttack")).Value);
+		Assert.True(new SharedBool(NativeSide.Variable(behavior, "canAttack")).Value);
 		// Fails while the wait accumulates (0.4, 0.8, then 1.2 > 1 ends it), then checks again.
 		Assert.Equal(new[] { TaskStatus.Failure, TaskStatus.Failure, TaskStatus.Failure, TaskStatus.Success },
 			new[] { Frame(task, 0.4f), Frame(task, 0.4f), Frame(task, 0.4f), Frame(task, 0.4f) });
@@ -241,7 +242,7 @@ public class ManagedTaskTests
 		Assert.Equal(TaskStatus.Failure, Frame(Semicircle(-2f, 0f).task));
 		var (task, _, _, behavior) = Semicircle(-2f, 6f);
 		Assert.Equal(TaskStatus.Failure, Frame(task));
-		Assert.Equal(System.IntPtr.Zero, NativeSide.Variable(behavior.Pointer, "canAttack"));
+		Assert.Equal(System.IntPtr.Zero, NativeSide.Variable(behavior, "canAttack"));
 	}
 
 	[Fact]
@@ -258,8 +259,8 @@ public class ManagedTaskTests
 		Assert.Equal(TaskStatus.Running, Frame(jump));
 		body.velocity = new Vector2(4f, 1.5f);
 		Assert.Equal(TaskStatus.Running, Frame(jump));
-		// Past the apex the descent speed, the launch speed mirrored, replaces it once.
-		Near(new Vector2(4f, -6.4525f), body.velocity);
+		// Past the apex the descent speed replaces it once, so the fall from the height takes the second half: -2 / 0.5 + 9.81 * 0.5 / 2.
+		Near(new Vector2(4f, -1.5475f), body.velocity);
 		body.velocity = new Vector2(0.5f, -3f);
 		Assert.Equal(TaskStatus.Success, Frame(jump));
 		Near(Vector2.zero, body.velocity);

@@ -33,5 +33,8 @@ internal static class Native
 	/// <summary>The host's own handle of a native field, looked up by name as the game's code would.</summary>
 	public static IntPtr Field<TWrapper>(string name) => IL2CPP.GetIl2CppField(Class<TWrapper>(), name);
 
+	/// <summary>A native behaviour object, as the game makes one, wrapped by the project's own Behavior.</summary>
+	public static Behavior NewBehavior() => new(IL2CPP.il2cpp_object_new(Class<Behavior>()));
+
 	public static IntPtr Box<T>(T value) where T : unmanaged => Il2CppHost.Box(value);
 }

@@ -7,18 +7,6 @@ using Xunit;
 
 namespace BehaviorDesigner.Runtime.Tests;
 
-/// <summary>A concrete behaviour, as the game's own subclass of the abstract Behavior would be.</summary>
-public class TestBehavior : Behavior
-{
-	public TestBehavior() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Behavior>.NativeClassPtr))
-	{
-	}
-
-	public TestBehavior(IntPtr pointer) : base(pointer)
-	{
-	}
-}
-
 public class NativeObjectTests
 {
 	[Fact]
@@ -35,7 +23,7 @@ public class NativeObjectTests
 		Assert.Equal(AbortType.LowerPriority, Il2CppHost.Read<AbortType>(composite.Pointer, Native.Field<Composite>("abortType")));
 		Assert.Equal(AbortType.LowerPriority, composite.abortType);
 
-		var behavior = new TestBehavior();
+		var behavior = Native.NewBehavior();
 		var coroutine = new TaskCoroutine(behavior, null, "first");
 		coroutine.mStop = true;
 		coroutine.mCoroutineName = "patrol";
@@ -62,7 +50,7 @@ public class NativeObjectTests
 	[Fact]
 	public void NativeCallsPassArgumentsInOrderAndReturnUnboxedResults()
 	{
-		var behavior = new TestBehavior();
+		var behavior = Native.NewBehavior();
 		var enumerator = new Il2CppSystem.Collections.IEnumerator(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr));
 		IntPtr seenThis = IntPtr.Zero;
 		(IntPtr, IntPtr, string) seen = default;

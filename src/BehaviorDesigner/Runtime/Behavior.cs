@@ -9,7 +9,7 @@ namespace BehaviorDesigner.Runtime;
 /// <summary>
 /// Wrapper of the native abstract Behavior component that owns a behaviour tree and its variables.
 /// </summary>
-public abstract class Behavior : MonoBehaviour
+public class Behavior : MonoBehaviour
 {
 	/// <summary>
 	/// Numbers follow the declaration order (BehaviorUtilities.ToStringFast names each member).

@@ -84,7 +84,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityPhysics2D
 
             // Precomputed downward speed applied after the apex so the descent also takes about
             // half the flight time.
-            DownSpeedY = -Yv_value / (jumpTime.Value / 2) + Physics2D.gravity.y * rigidbody2D.gravityScale * (jumpTime.Value / 2) / 2;
+            DownSpeedY = -Yv_value / (jumpTime.Value / 2) - Physics2D.gravity.y * rigidbody2D.gravityScale * (jumpTime.Value / 2) / 2;
             rigidbody2D.velocity = new Vector2(SpeedX, speedY);
         }
         public override TaskStatus OnUpdate()
