@@ -26,16 +26,12 @@ public readonly unsafe struct NativeArgs
 
 	public IntPtr this[int index] => (IntPtr)slots[index];
 
-	public T Value<T>(int index) where T : unmanaged => *(T*)slots[index];
-
 	public string String(int index) => IL2CPP.Il2CppStringToManaged(this[index]);
-
-	public T Object<T>(int index) where T : Il2CppObjectBase => this[index] == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(this[index]);
 }
 
 public static unsafe class Il2CppHost
 {
-	public const int HeaderSize = 16;
+	internal const int HeaderSize = 16;
 
 	public const int SlotSize = 16;
 
@@ -128,7 +124,7 @@ public static unsafe class Il2CppHost
 
 	internal static IntPtr NestedClass(IntPtr enclosing, string name) => Class(Info(enclosing).Key + "/" + name);
 
-	public static IntPtr GenericInstance(IntPtr definition, IntPtr[] arguments)
+	internal static IntPtr GenericInstance(IntPtr definition, IntPtr[] arguments)
 	{
 		string key = Info(definition).Key + "[" + string.Join(",", Array.ConvertAll(arguments, a => Info(a).Key)) + "]";
 		return Class(key, () => new ClassInfo { GenericDefinition = definition, GenericArguments = arguments });

@@ -102,13 +102,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 	/// <summary>A native array: the header, the length at +24, the elements from +32.</summary>
 	public abstract unsafe class Il2CppArrayBase<T> : Il2CppSystem.Object
 	{
-		protected const int DataOffset = 32;
+		private protected const int DataOffset = 32;
 
 		protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		protected static IntPtr NewArray(int length, int elementSize)
+		private protected static IntPtr NewArray(int length, int elementSize)
 		{
 			IntPtr obj = Il2CppHost.NewObject(Il2CppHost.Class(Il2CppHost.NameOf(Il2CppClassPointerStore<T>.NativeClassPtr) + "[]"), DataOffset - Il2CppHost.HeaderSize + length * elementSize);
 			*(long*)(obj + 24) = length;

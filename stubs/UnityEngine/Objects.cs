@@ -15,13 +15,12 @@ namespace UnityEngine
 
 		static Object() => Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
 		public Object(IntPtr pointer) : base(pointer) { }
-		public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
 
 		/// <summary>A component's name is its GameObject's.</summary>
 		public string name
 		{
 			get => this is Component { gameObject: { } owner } ? owner.name : objectName;
-			set
+			internal set
 			{
 				if (this is Component { gameObject: { } owner })
 					owner.name = value;
@@ -49,7 +48,6 @@ namespace UnityEngine
 	{
 		static Component() => Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
 		public Component(IntPtr pointer) : base(pointer) { }
-		public Component() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Component>.NativeClassPtr)) { }
 
 		/// <summary>The owner, set by GameObject.AddComponent (null for a component made on its own).</summary>
 		public GameObject gameObject { get; internal set; }
@@ -58,26 +56,21 @@ namespace UnityEngine
 		public Transform transform => gameObject != null ? gameObject.transform : this as Transform;
 
 		public T GetComponent<T>() => gameObject != null ? gameObject.GetComponent<T>() : this is T self ? self : default;
-
-		public T GetComponentInChildren<T>() => gameObject != null ? gameObject.GetComponentInChildren<T>() : default;
 	}
 
 	public class Behaviour : Component
 	{
 		static Behaviour() => Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour");
 		public Behaviour(IntPtr pointer) : base(pointer) { }
-		public Behaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Behaviour>.NativeClassPtr)) { }
 
 		public bool enabled { get; set; } = true;
 	}
 
-	/// <summary>Its parameterless constructor allocates a MonoBehaviour object: a wrapped subclass chains to
-	/// <c>(IntPtr)</c> with an object of its own class.</summary>
+	/// <summary>A wrapped subclass chains to <c>(IntPtr)</c> with an object of its own class.</summary>
 	public class MonoBehaviour : Behaviour
 	{
 		static MonoBehaviour() => Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
 		public MonoBehaviour(IntPtr pointer) : base(pointer) { }
-		public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr)) { }
 	}
 
 	public sealed class GameObject : Object
@@ -88,10 +81,6 @@ namespace UnityEngine
 		static GameObject() => Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
 		public GameObject(IntPtr pointer) : base(pointer) { }
 
-		public GameObject() : this("New Game Object")
-		{
-		}
-
 		public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
 		{
 			this.name = name;
@@ -100,10 +89,8 @@ namespace UnityEngine
 
 		public int layer { get; set; }
 
-		public bool activeSelf => active;
-
 		/// <summary>Active itself and every parent active.</summary>
-		public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject == null || transform.parent.gameObject.activeInHierarchy);
+		internal bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject == null || transform.parent.gameObject.activeInHierarchy);
 
 		public void SetActive(bool value) => active = value;
 
@@ -182,7 +169,7 @@ namespace UnityEngine
 
 		static Transform() => Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
 		public Transform(IntPtr pointer) : base(pointer) { }
-		public Transform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr)) { }
+		internal Transform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr)) { }
 
 		/// <summary>World position, held directly; setting it moves the children by the same amount.</summary>
 		public Vector3 position
@@ -207,11 +194,7 @@ namespace UnityEngine
 		/// <summary>TRS(position, localRotation, localScale).</summary>
 		public Matrix4x4 localToWorldMatrix => Matrix4x4.TRS(position, localRotation, localScale);
 
-		public Transform parent
-		{
-			get => parentTransform;
-			set => SetParent(value);
-		}
+		internal Transform parent => parentTransform;
 
 		/// <summary>Moves this transform under the new parent; the world position stays.</summary>
 		public void SetParent(Transform p)
@@ -226,9 +209,9 @@ namespace UnityEngine
 			p?.children.Add(this);
 		}
 
-		public int childCount => children.Count;
+		internal int childCount => children.Count;
 
-		public Transform GetChild(int index) => children[index];
+		internal Transform GetChild(int index) => children[index];
 
 		/// <summary>The first direct child whose GameObject has that name, else null.</summary>
 		public Transform Find(string n)
@@ -314,7 +297,6 @@ namespace UnityEngine
 	{
 		static Camera() => Il2CppClassPointerStore<Camera>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera");
 		public Camera(IntPtr pointer) : base(pointer) { }
-		public Camera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Camera>.NativeClassPtr)) { }
 	}
 
 	public class Renderer : Component
@@ -335,9 +317,9 @@ namespace UnityEngine
 	{
 		static Collider() => Il2CppClassPointerStore<Collider>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Collider");
 		public Collider(IntPtr pointer) : base(pointer) { }
-		public Collider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Collider>.NativeClassPtr)) { }
 
-		public bool enabled { get; set; } = true;
+		/// <summary>Always true: nothing disables a 3D collider in the stand-in.</summary>
+		public bool enabled => true;
 	}
 
 	public class CharacterController : Collider
@@ -371,7 +353,6 @@ namespace UnityEngine
 
 		static Collider2D() => Il2CppClassPointerStore<Collider2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "Collider2D");
 		public Collider2D(IntPtr pointer) : base(pointer) { }
-		public Collider2D() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Collider2D>.NativeClassPtr)) { }
 
 		public bool isTrigger { get; set; }
 
@@ -390,9 +371,6 @@ namespace UnityEngine
 			}
 			return false;
 		}
-
-		/// <summary>Stand-in: the colliders attached since the last FrameLoop.Reset, in order.</summary>
-		public static IReadOnlyList<Collider2D> registered => Scene();
 
 		internal static Collider2D[] Scene()
 		{
@@ -479,7 +457,7 @@ namespace UnityEngine
 		internal static bool RayCircle(Vector2 o, Vector2 d, Vector2 c, float r, float max, out float t, out Vector2 normal)
 		{
 			Vector2 m = o - c;
-			float b = Vector2.Dot(m, d), cc = m.sqrMagnitude - r * r;
+			float b = Vector2.Dot(m, d), cc = Vector2.Dot(m, m) - r * r;
 			t = 0f;
 			normal = default;
 			if (cc <= 0f)
@@ -493,7 +471,7 @@ namespace UnityEngine
 			t = -b - MathF.Sqrt(disc);
 			if (t > max)
 				return false;
-			normal = (o + d * t - c).normalized;
+			normal = (o + d.Times(t) - c).normalized;
 			return true;
 		}
 	}
@@ -569,7 +547,7 @@ namespace UnityEngine
 			t = tEnter;
 			if (radius <= 0f)
 				return true;
-			Vector2 p = o + d * t;
+			Vector2 p = o + d.Times(t);
 			bool besideX = p.x < min.x || p.x > maxB.x, besideY = p.y < min.y || p.y > maxB.y;
 			if (!(besideX && besideY))
 				return true;
@@ -584,7 +562,7 @@ namespace UnityEngine
 		public CircleCollider2D(IntPtr pointer) : base(pointer) { }
 		public CircleCollider2D() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CircleCollider2D>.NativeClassPtr)) { }
 
-		public float radius { get; set; } = 0.5f;
+		public float radius { get; } = 0.5f;
 
 		/// <summary>radius * the larger of |localScale.x|, |localScale.y|.</summary>
 		internal float WorldRadius
@@ -601,7 +579,7 @@ namespace UnityEngine
 		internal override Vector2 ClosestPoint(Vector2 p)
 		{
 			Vector2 c = Center, v = p - c;
-			return v.magnitude <= WorldRadius ? p : c + v.normalized * WorldRadius;
+			return v.magnitude <= WorldRadius ? p : c + v.normalized.Times(WorldRadius);
 		}
 
 		internal override bool Cast(Vector2 o, Vector2 d, float radius, float max, out float t, out Vector2 normal) =>
@@ -612,7 +590,6 @@ namespace UnityEngine
 	{
 		static YieldInstruction() => Il2CppClassPointerStore<YieldInstruction>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "YieldInstruction");
 		public YieldInstruction(IntPtr pointer) : base(pointer) { }
-		public YieldInstruction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YieldInstruction>.NativeClassPtr)) { }
 	}
 
 	public sealed class Coroutine : YieldInstruction
@@ -626,19 +603,6 @@ namespace UnityEngine
 	{
 		static WaitForEndOfFrame() => Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitForEndOfFrame");
 		public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
-		public WaitForEndOfFrame() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr)) { }
-	}
-
-	/// <summary>Applied as a C# attribute ([AddComponentMenu("…")]); that compiles because the stand-in
-	/// Il2CppObjectBase derives from System.Attribute.</summary>
-	public sealed class AddComponentMenu : Il2CppSystem.Attribute
-	{
-		static AddComponentMenu() => Il2CppClassPointerStore<AddComponentMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AddComponentMenu");
-		public AddComponentMenu(IntPtr pointer) : base(pointer) { }
-
-		public AddComponentMenu(string menuName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddComponentMenu>.NativeClassPtr))
-		{
-		}
 	}
 }
 

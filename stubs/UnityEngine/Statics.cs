@@ -11,31 +11,20 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime { get; internal set; }
-
-		public static float time { get; internal set; }
-
-		public static int frameCount { get; internal set; }
 	}
 
 	/// <summary>Stand-in only: the host's frame loop.</summary>
 	public static class FrameLoop
 	{
-		/// <summary>One frame: Time.deltaTime = deltaTime, Time.time += deltaTime, Time.frameCount += 1.</summary>
-		public static void Tick(float deltaTime)
-		{
-			Time.deltaTime = deltaTime;
-			Time.time += deltaTime;
-			Time.frameCount++;
-		}
+		/// <summary>One frame: Time.deltaTime = deltaTime.</summary>
+		public static void Tick(float deltaTime) => Time.deltaTime = deltaTime;
 
-		/// <summary>A fresh scene: Time back to 0, no 2D colliders for Physics2D or IsTouchingLayers (GameObjects
+		/// <summary>A fresh scene: Time.deltaTime back to 0, no 2D colliders for Physics2D or IsTouchingLayers (GameObjects
 		/// made before are forgotten by queries), Physics2D.gravity (0, -9.81), Gizmos white with identity
 		/// matrix and no recorded draws.</summary>
 		public static void Reset()
 		{
 			Time.deltaTime = 0f;
-			Time.time = 0f;
-			Time.frameCount = 0;
 			Collider2D.ClearScene();
 			Physics2D.gravity = Physics2D.DefaultGravity;
 			Gizmos.color = Color.white;
@@ -46,32 +35,31 @@ namespace UnityEngine
 
 	/// <summary>Queries over the box and circle 2D colliders attached with AddComponent (since the last
 	/// FrameLoop.Reset) that are enabled, on an active GameObject whose layer is in the mask. Triggers are hit.
-	/// A cast that starts overlapping a collider hits it at distance 0.</summary>
+	/// A cast reaches as far as its distance: +infinity is unlimited, a negative distance reaches nothing, and a
+	/// cast of distance 0 or more that starts overlapping a collider hits it at distance 0.</summary>
 	public static class Physics2D
 	{
-		public const int DefaultRaycastLayers = -5;
-
 		internal static readonly Vector2 DefaultGravity = new(0f, -9.81f);
 
-		public static Vector2 gravity { get; set; } = DefaultGravity;
+		public static Vector2 gravity { get; internal set; } = DefaultGravity;
 
-		/// <summary>Nearest hit of the ray; a negative (or infinite) distance is unlimited.</summary>
-		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) =>
+		/// <summary>Nearest hit of the ray within the distance.</summary>
+		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask) =>
 			Cast(origin, 0f, direction, distance, layerMask);
 
-		/// <summary>Nearest hit of the circle swept along the direction; a negative (or infinite) distance is
-		/// unlimited.</summary>
-		public static RaycastHit2D CircleCast(Vector2 origin, float radius, Vector2 direction, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) =>
+		/// <summary>Nearest hit of the circle swept along the direction within the distance.</summary>
+		public static RaycastHit2D CircleCast(Vector2 origin, float radius, Vector2 direction, float distance, int layerMask) =>
 			Cast(origin, MathF.Max(0f, radius), direction, distance, layerMask);
 
-		/// <summary>point: the contact on the collider (the origin for a ray starting inside); centroid: the
-		/// circle's centre at the hit (the point for a ray); normal: the collider's outward normal there (-direction
-		/// when the cast starts inside); fraction: distance / the cast's distance (0 when unlimited).</summary>
+		/// <summary>point: the contact on the collider (the origin for a ray starting inside); normal: the
+		/// collider's outward normal there (-direction when the cast starts inside).</summary>
 		private static RaycastHit2D Cast(Vector2 origin, float radius, Vector2 direction, float distance, int layerMask)
 		{
-			float max = distance < 0f || float.IsNaN(distance) ? float.PositiveInfinity : distance;
+			if (!(distance >= 0f))
+				return default;
+			float max = distance;
 			Vector2 dir = direction.normalized;
-			if (dir.sqrMagnitude == 0f)
+			if (dir.Equals(Vector2.zero))
 				max = 0f;
 			RaycastHit2D best = default;
 			float bestT = float.PositiveInfinity;
@@ -80,18 +68,16 @@ namespace UnityEngine
 				if (!Collider2D.Queryable(c, layerMask))
 					continue;
 				float t;
-				Vector2 normal, point, centroid;
+				Vector2 normal, point;
 				if (c.DistanceTo(origin) <= radius)
 				{
 					t = 0f;
-					centroid = origin;
 					point = c.ClosestPoint(origin);
-					normal = (origin - point).sqrMagnitude > 0f ? (origin - point).normalized : Vector2.zero - dir;
+					normal = !origin.Equals(point) ? (origin - point).normalized : Vector2.zero - dir;
 				}
 				else if (c.Cast(origin, dir, radius, max, out t, out normal))
 				{
-					centroid = origin + dir * t;
-					point = centroid - normal * radius;
+					point = origin + dir.Times(t) - normal.Times(radius);
 				}
 				else
 				{
@@ -100,8 +86,7 @@ namespace UnityEngine
 				if (t < bestT)
 				{
 					bestT = t;
-					float fraction = float.IsInfinity(max) || max <= 0f ? 0f : t / max;
-					best = new RaycastHit2D(centroid, point, normal, t, fraction, c);
+					best = new RaycastHit2D(point, normal, t, c);
 				}
 			}
 			return best;
@@ -111,7 +96,7 @@ namespace UnityEngine
 	/// <summary>Records each draw (stand-in: Gizmos.draws) with the colour and matrix in force.</summary>
 	public static class Gizmos
 	{
-		public static Color color { get; set; } = Color.white;
+		public static Color color { internal get; set; } = Color.white;
 
 		public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
 
@@ -127,23 +112,27 @@ namespace UnityEngine
 	}
 
 	/// <summary>Stand-in only: one recorded Gizmos draw; kind "Line" (from, to) or "WireSphere" (center, radius).</summary>
-	public readonly record struct GizmoDraw(string kind, Vector3 from, Vector3 to, Vector3 center, float radius, Color color, Matrix4x4 matrix);
+	public readonly struct GizmoDraw
+	{
+		public readonly string kind;
+		public readonly Vector3 from, to, center;
+		public readonly float radius;
+		public readonly Color color;
+		public readonly Matrix4x4 matrix;
+
+		internal GizmoDraw(string kind, Vector3 from, Vector3 to, Vector3 center, float radius, Color color, Matrix4x4 matrix) =>
+			(this.kind, this.from, this.to, this.center, this.radius, this.color, this.matrix) = (kind, from, to, center, radius, color, matrix);
+	}
 
 	public static class Mathf
 	{
 		public const float PI = MathF.PI;
-		public const float Deg2Rad = MathF.PI / 180f;
+		internal const float Deg2Rad = MathF.PI / 180f;
 		public const float Rad2Deg = 180f / MathF.PI;
 
 		public static float Abs(float f) => MathF.Abs(f);
 		public static float Cos(float f) => MathF.Cos(f);
 		public static float Sin(float f) => MathF.Sin(f);
-		public static float Sqrt(float f) => MathF.Sqrt(f);
 		public static float Atan2(float y, float x) => MathF.Atan2(y, x);
-		public static float Min(float a, float b) => a < b ? a : b;
-		public static float Max(float a, float b) => a > b ? a : b;
-		public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
-
-		/// <summary>Equal within a millionth of the larger magnitude (or 8 float epsilons near zero).</summary>
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine), not the engine: the value types, enums and maths that the
-// binding in src/ names (shared/GAPS.md 3.2, 3.3), written from its callers. Structs are blittable with
-// Unity's field order, since the binding reads and writes them in native memory; enums keep Unity's numbers.
+// binding in src/ names (shared/GAPS.md 3.2, 3.3), written from its callers. Structs are blittable, since
+// the binding reads and writes them in native memory; enums keep Unity's numbers.
 using System;
 using System.Runtime.InteropServices;
 
@@ -19,57 +19,31 @@ namespace UnityEngine
 		}
 
 		public static Vector2 zero => new(0f, 0f);
-		public static Vector2 one => new(1f, 1f);
-		public static Vector2 up => new(0f, 1f);
 		public static Vector2 down => new(0f, -1f);
-		public static Vector2 left => new(-1f, 0f);
-		public static Vector2 right => new(1f, 0f);
 
-		public float sqrMagnitude => x * x + y * y;
-		public float magnitude => MathF.Sqrt(sqrMagnitude);
+		internal float magnitude => MathF.Sqrt(x * x + y * y);
 
-		public Vector2 normalized
+		/// <summary>Length 1 in the same direction; the zero vector stays zero.</summary>
+		internal Vector2 normalized
 		{
 			get
 			{
-				Vector2 v = this;
-				v.Normalize();
-				return v;
+				float m = magnitude;
+				return m > 0f ? new Vector2(x / m, y / m) : zero;
 			}
 		}
 
-		/// <summary>Makes the length 1; a vector shorter than 1e-5 becomes zero.</summary>
-		public void Normalize()
-		{
-			float m = magnitude;
-			this = m > 1E-05f ? this / m : zero;
-		}
+		internal static float Dot(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
 
-		public static float Dot(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
-		public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
-
-		/// <summary>Unsigned angle in degrees, 0 when either vector is (nearly) zero.</summary>
-		public static float Angle(Vector2 from, Vector2 to)
-		{
-			float d = MathF.Sqrt(from.sqrMagnitude * to.sqrMagnitude);
-			return d < 1E-15f ? 0f : MathF.Acos(Math.Clamp(Dot(from, to) / d, -1f, 1f)) * Mathf.Rad2Deg;
-		}
+		/// <summary>The vector scaled by d.</summary>
+		internal Vector2 Times(float d) => new(x * d, y * d);
 
 		public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
 		public static Vector2 operator -(Vector2 a, Vector2 b) => new(a.x - b.x, a.y - b.y);
-		public static Vector2 operator -(Vector2 a) => new(-a.x, -a.y);
-		public static Vector2 operator *(Vector2 a, float d) => new(a.x * d, a.y * d);
-		public static Vector2 operator *(float d, Vector2 a) => new(a.x * d, a.y * d);
-		public static Vector2 operator /(Vector2 a, float d) => new(a.x / d, a.y / d);
-
-		/// <summary>Approximate, as Unity's: equal when the difference is shorter than about 1e-5.</summary>
-		public static bool operator ==(Vector2 a, Vector2 b) => (a - b).sqrMagnitude < 9.99999944E-11f;
-		public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
 
 		public static implicit operator Vector2(Vector3 v) => new(v.x, v.y);
 		public static implicit operator Vector3(Vector2 v) => new(v.x, v.y, 0f);
 
-		/// <summary>Exact, component by component (the operator is the approximate one).</summary>
 		public bool Equals(Vector2 other) => x.Equals(other.x) && y.Equals(other.y);
 		public override bool Equals(object obj) => obj is Vector2 v && Equals(v);
 		public override int GetHashCode() => HashCode.Combine(x, y);
@@ -90,63 +64,33 @@ namespace UnityEngine
 			this.z = z;
 		}
 
-		public Vector3(float x, float y) : this(x, y, 0f)
-		{
-		}
-
 		public static Vector3 zero => new(0f, 0f, 0f);
-		public static Vector3 one => new(1f, 1f, 1f);
+		internal static Vector3 one => new(1f, 1f, 1f);
 		public static Vector3 up => new(0f, 1f, 0f);
-		public static Vector3 down => new(0f, -1f, 0f);
-		public static Vector3 left => new(-1f, 0f, 0f);
-		public static Vector3 right => new(1f, 0f, 0f);
-		public static Vector3 forward => new(0f, 0f, 1f);
-		public static Vector3 back => new(0f, 0f, -1f);
+		internal static Vector3 right => new(1f, 0f, 0f);
 
-		public float sqrMagnitude => x * x + y * y + z * z;
-		public float magnitude => MathF.Sqrt(sqrMagnitude);
+		public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
 
-		public Vector3 normalized
-		{
-			get
-			{
-				Vector3 v = this;
-				v.Normalize();
-				return v;
-			}
-		}
-
-		/// <summary>Makes the length 1; a vector shorter than 1e-5 becomes zero.</summary>
-		public void Normalize()
-		{
-			float m = magnitude;
-			this = m > 1E-05f ? this / m : zero;
-		}
-
-		public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
-		public static Vector3 Cross(Vector3 a, Vector3 b) => new(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
-		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
+		internal static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
+		internal static Vector3 Cross(Vector3 a, Vector3 b) => new(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 		public static Vector3 Scale(Vector3 a, Vector3 b) => new(a.x * b.x, a.y * b.y, a.z * b.z);
 
-		/// <summary>Unsigned angle in degrees, 0 when either vector is (nearly) zero.</summary>
+		/// <summary>Unsigned angle in degrees, 0 when either vector is zero.</summary>
 		public static float Angle(Vector3 from, Vector3 to)
 		{
-			float d = MathF.Sqrt(from.sqrMagnitude * to.sqrMagnitude);
-			return d < 1E-15f ? 0f : MathF.Acos(Math.Clamp(Dot(from, to) / d, -1f, 1f)) * Mathf.Rad2Deg;
+			float d = from.magnitude * to.magnitude;
+			return d == 0f ? 0f : MathF.Acos(Math.Clamp(Dot(from, to) / d, -1f, 1f)) * Mathf.Rad2Deg;
 		}
 
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
 		public static Vector3 operator -(Vector3 a) => new(-a.x, -a.y, -a.z);
 		public static Vector3 operator *(Vector3 a, float d) => new(a.x * d, a.y * d, a.z * d);
-		public static Vector3 operator *(float d, Vector3 a) => new(a.x * d, a.y * d, a.z * d);
-		public static Vector3 operator /(Vector3 a, float d) => new(a.x / d, a.y / d, a.z / d);
 
-		/// <summary>Approximate, as Unity's: equal when the difference is shorter than about 1e-5.</summary>
-		public static bool operator ==(Vector3 a, Vector3 b) => (a - b).sqrMagnitude < 9.99999944E-11f;
+		/// <summary>Exact, component by component.</summary>
+		public static bool operator ==(Vector3 a, Vector3 b) => a.x == b.x && a.y == b.y && a.z == b.z;
 		public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 
-		/// <summary>Exact, component by component (the operator is the approximate one).</summary>
 		public bool Equals(Vector3 other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z);
 		public override bool Equals(object obj) => obj is Vector3 v && Equals(v);
 		public override int GetHashCode() => HashCode.Combine(x, y, z);
@@ -165,13 +109,8 @@ namespace UnityEngine
 			m_Y = y;
 		}
 
-		public int x { get => m_X; set => m_X = value; }
-		public int y { get => m_Y; set => m_Y = value; }
-
-		public static bool operator ==(Vector2Int a, Vector2Int b) => a.m_X == b.m_X && a.m_Y == b.m_Y;
-		public static bool operator !=(Vector2Int a, Vector2Int b) => !(a == b);
-		public bool Equals(Vector2Int other) => this == other;
-		public override bool Equals(object obj) => obj is Vector2Int v && this == v;
+		public bool Equals(Vector2Int other) => m_X == other.m_X && m_Y == other.m_Y;
+		public override bool Equals(object obj) => obj is Vector2Int v && Equals(v);
 		public override int GetHashCode() => HashCode.Combine(m_X, m_Y);
 		public override string ToString() => $"({m_X}, {m_Y})";
 	}
@@ -203,12 +142,12 @@ namespace UnityEngine
 				return new Quaternion(ax * s, ay * s, az * s, MathF.Cos(h));
 			}
 
-			return Axis(y, 0f, 1f, 0f) * Axis(x, 1f, 0f, 0f) * Axis(z, 0f, 0f, 1f);
+			return Multiply(Multiply(Axis(y, 0f, 1f, 0f), Axis(x, 1f, 0f, 0f)), Axis(z, 0f, 0f, 1f));
 		}
 
 		public static Quaternion Euler(Vector3 euler) => Euler(euler.x, euler.y, euler.z);
 
-		public static Quaternion operator *(Quaternion a, Quaternion b) => new(
+		private static Quaternion Multiply(Quaternion a, Quaternion b) => new(
 			a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
 			a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
 			a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
@@ -218,8 +157,8 @@ namespace UnityEngine
 		public static Vector3 operator *(Quaternion q, Vector3 v)
 		{
 			Vector3 u = new(q.x, q.y, q.z);
-			Vector3 t = 2f * Vector3.Cross(u, v);
-			return v + q.w * t + Vector3.Cross(u, t);
+			Vector3 t = Vector3.Cross(u, v) * 2f;
+			return v + t * q.w + Vector3.Cross(u, t);
 		}
 
 		public bool Equals(Quaternion other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
@@ -231,12 +170,12 @@ namespace UnityEngine
 	[StructLayout(LayoutKind.Sequential)]
 	public struct Color : IEquatable<Color>
 	{
-		public float r;
-		public float g;
-		public float b;
-		public float a;
+		private float r;
+		private float g;
+		private float b;
+		private float a;
 
-		public Color(float r, float g, float b, float a)
+		private Color(float r, float g, float b, float a)
 		{
 			this.r = r;
 			this.g = g;
@@ -244,83 +183,44 @@ namespace UnityEngine
 			this.a = a;
 		}
 
-		public Color(float r, float g, float b) : this(r, g, b, 1f)
-		{
-		}
-
 		public static Color red => new(1f, 0f, 0f, 1f);
 		public static Color blue => new(0f, 0f, 1f, 1f);
 		public static Color cyan => new(0f, 1f, 1f, 1f);
-		public static Color white => new(1f, 1f, 1f, 1f);
+		internal static Color white => new(1f, 1f, 1f, 1f);
 
-		public static bool operator ==(Color l, Color r) => l.Equals(r);
-		public static bool operator !=(Color l, Color r) => !l.Equals(r);
 		public bool Equals(Color other) => r.Equals(other.r) && g.Equals(other.g) && b.Equals(other.b) && a.Equals(other.a);
 		public override bool Equals(object obj) => obj is Color c && Equals(c);
 		public override int GetHashCode() => HashCode.Combine(r, g, b, a);
-		public override string ToString() => $"RGBA({r:F3}, {g:F3}, {b:F3}, {a:F3})";
+		public override string ToString() => $"colour {r} {g} {b}, alpha {a}";
 	}
 
+	/// <summary>x, y, width and height; the binding only moves it as native bytes.</summary>
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Rect : IEquatable<Rect>
+	public struct Rect
 	{
+#pragma warning disable CS0649 // filled from native memory only
 		private float m_XMin;
 		private float m_YMin;
 		private float m_Width;
 		private float m_Height;
+#pragma warning restore CS0649
 
-		public Rect(float x, float y, float width, float height)
-		{
-			m_XMin = x;
-			m_YMin = y;
-			m_Width = width;
-			m_Height = height;
-		}
-
-		public float x { get => m_XMin; set => m_XMin = value; }
-		public float y { get => m_YMin; set => m_YMin = value; }
-		public float width { get => m_Width; set => m_Width = value; }
-		public float height { get => m_Height; set => m_Height = value; }
-
-		public bool Equals(Rect o) => m_XMin.Equals(o.m_XMin) && m_YMin.Equals(o.m_YMin) && m_Width.Equals(o.m_Width) && m_Height.Equals(o.m_Height);
-		public override bool Equals(object obj) => obj is Rect r && Equals(r);
-		public override int GetHashCode() => HashCode.Combine(m_XMin, m_YMin, m_Width, m_Height);
-		public override string ToString() => $"(x:{m_XMin:F2}, y:{m_YMin:F2}, width:{m_Width:F2}, height:{m_Height:F2})";
+		public override string ToString() => $"at {m_XMin} {m_YMin}, size {m_Width} {m_Height}";
 	}
 
 	/// <summary>4x4 matrix; fields in column-major order (mRC = row R, column C).</summary>
 	[StructLayout(LayoutKind.Sequential)]
 	public struct Matrix4x4 : IEquatable<Matrix4x4>
 	{
-		public float m00, m10, m20, m30;
-		public float m01, m11, m21, m31;
-		public float m02, m12, m22, m32;
-		public float m03, m13, m23, m33;
-
-		public static Matrix4x4 zero => default;
+		private float m00, m10, m20, m30;
+		private float m01, m11, m21, m31;
+		private float m02, m12, m22, m32;
+		private float m03, m13, m23, m33;
 
 		public static Matrix4x4 identity => new() { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f };
 
-		public unsafe float this[int row, int column]
-		{
-			get
-			{
-				if ((uint)row > 3 || (uint)column > 3)
-					throw new IndexOutOfRangeException("Invalid matrix index!");
-				fixed (float* m = &m00)
-					return m[row + column * 4];
-			}
-			set
-			{
-				if ((uint)row > 3 || (uint)column > 3)
-					throw new IndexOutOfRangeException("Invalid matrix index!");
-				fixed (float* m = &m00)
-					m[row + column * 4] = value;
-			}
-		}
-
 		/// <summary>Translation, rotation and scale: a point is scaled, then rotated, then moved.</summary>
-		public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+		internal static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
 		{
 			float x = q.x, y = q.y, z = q.z, w = q.w;
 			return new Matrix4x4
@@ -341,36 +241,7 @@ namespace UnityEngine
 			};
 		}
 
-		public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
-		{
-			Matrix4x4 r = default;
-			for (int row = 0; row < 4; row++)
-			{
-				for (int col = 0; col < 4; col++)
-					r[row, col] = a[row, 0] * b[0, col] + a[row, 1] * b[1, col] + a[row, 2] * b[2, col] + a[row, 3] * b[3, col];
-			}
-			return r;
-		}
-
-		/// <summary>Transforms a point by the affine part only.</summary>
-		public Vector3 MultiplyPoint3x4(Vector3 p) => new(
-			m00 * p.x + m01 * p.y + m02 * p.z + m03,
-			m10 * p.x + m11 * p.y + m12 * p.z + m13,
-			m20 * p.x + m21 * p.y + m22 * p.z + m23);
-
-		public static bool operator ==(Matrix4x4 a, Matrix4x4 b) => a.Equals(b);
-		public static bool operator !=(Matrix4x4 a, Matrix4x4 b) => !a.Equals(b);
-
-		public bool Equals(Matrix4x4 o)
-		{
-			for (int i = 0; i < 16; i++)
-			{
-				if (!this[i % 4, i / 4].Equals(o[i % 4, i / 4]))
-					return false;
-			}
-			return true;
-		}
-
+		public bool Equals(Matrix4x4 o) => MemoryMarshal.CreateReadOnlySpan(ref m00, 16).SequenceEqual(MemoryMarshal.CreateReadOnlySpan(ref o.m00, 16));
 		public override bool Equals(object obj) => obj is Matrix4x4 m && Equals(m);
 		public override int GetHashCode() => HashCode.Combine(HashCode.Combine(m00, m10, m20, m30, m01, m11, m21, m31), HashCode.Combine(m02, m12, m22, m32, m03, m13, m23, m33));
 	}
@@ -380,7 +251,7 @@ namespace UnityEngine
 	{
 		private int m_Mask;
 
-		public int value { get => m_Mask; set => m_Mask = value; }
+		public int value => m_Mask;
 
 		public static implicit operator int(LayerMask mask) => mask.m_Mask;
 		public static implicit operator LayerMask(int intVal) => new() { m_Mask = intVal };
@@ -390,31 +261,24 @@ namespace UnityEngine
 	[StructLayout(LayoutKind.Sequential)]
 	public struct RaycastHit2D
 	{
-		private Vector2 m_Centroid;
 		private Vector2 m_Point;
 		private Vector2 m_Normal;
 		private float m_Distance;
-		private float m_Fraction;
-		// Stand-in: the collider's handle in Collider2D's handle table (0 = none), as Unity holds an instance id.
+		// Stand-in: the collider's handle in Collider2D's handle table (0 = none), so the struct stays blittable.
 		private int m_Collider;
 
-		internal RaycastHit2D(Vector2 centroid, Vector2 point, Vector2 normal, float distance, float fraction, Collider2D collider)
+		internal RaycastHit2D(Vector2 point, Vector2 normal, float distance, Collider2D collider)
 		{
-			m_Centroid = centroid;
 			m_Point = point;
 			m_Normal = normal;
 			m_Distance = distance;
-			m_Fraction = fraction;
 			m_Collider = Collider2D.HandleOf(collider);
 		}
 
-		public Vector2 centroid { get => m_Centroid; set => m_Centroid = value; }
-		public Vector2 point { get => m_Point; set => m_Point = value; }
-		public Vector2 normal { get => m_Normal; set => m_Normal = value; }
-		public float distance { get => m_Distance; set => m_Distance = value; }
-		public float fraction { get => m_Fraction; set => m_Fraction = value; }
+		public Vector2 point => m_Point;
+		public Vector2 normal => m_Normal;
+		public float distance => m_Distance;
 		public Collider2D collider => Collider2D.FromHandle(m_Collider);
-		public Transform transform => collider?.transform;
 
 		public static implicit operator bool(RaycastHit2D hit) => hit.m_Collider != 0;
 	}

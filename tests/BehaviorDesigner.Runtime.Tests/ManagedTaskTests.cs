@@ -7,6 +7,7 @@ using BehaviorDesigner.Runtime.Tasks.Unity.UnityPhysics2D;
 using GameNative;
 using UnityEngine;
 using Xunit;
+using static BehaviorDesigner.Runtime.Tests.Native;
 
 namespace BehaviorDesigner.Runtime.Tests;
 
@@ -50,8 +51,6 @@ public class ManagedTaskTests
 		FrameLoop.Tick(deltaTime);
 		return task.OnUpdate();
 	}
-
-	private static void Near(Vector3 expected, Vector3 actual) => Assert.True((expected - actual).magnitude < 1E-3f, $"expected {expected}, got {actual}");
 
 	[Fact]
 	public void SetBoolCopiesTheValueIntoTheTarget()

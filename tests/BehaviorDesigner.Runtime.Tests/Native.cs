@@ -36,5 +36,8 @@ internal static class Native
 	/// <summary>A native behaviour object, as the game makes one, wrapped by the project's own Behavior.</summary>
 	public static Behavior NewBehavior() => new(IL2CPP.il2cpp_object_new(Class<Behavior>()));
 
+	/// <summary>Equal within the tests' tolerance of 1e-3 (a Vector2 converts with z = 0).</summary>
+	public static void Near(UnityEngine.Vector3 expected, UnityEngine.Vector3 actual) => Assert.True((expected - actual).magnitude < 1E-3f, $"expected {expected}, got {actual}");
+
 	public static IntPtr Box<T>(T value) where T : unmanaged => Il2CppHost.Box(value);
 }

@@ -144,7 +144,7 @@ public class UnityTasksPart2Tests
 		};
 
 		Assert.Equal(TaskStatus.Success, StartAndUpdate(task, calls));
-		Assert.True(turret.transform.right == new Vector3(0f, 0f, -1f), turret.transform.right.ToString());
+		Native.Near(new Vector3(0f, 0f, -1f), turret.transform.right);
 		Assert.Equal(Vector3.up, task.worldUp);
 		Reset(task, calls, () => task.targetGameObject);
 	}
@@ -400,8 +400,8 @@ public class UnityTasksPart2Tests
 
 		Assert.Equal(TaskStatus.Success, task.OnUpdate());
 		Assert.Same(stone, task.storeHitObject.Value);
-		Assert.True(task.storeHitPoint.Value == new Vector2(4.5f, 0f), task.storeHitPoint.Value.ToString());
-		Assert.True(task.storeHitNormal.Value == new Vector2(-1f, 0f), task.storeHitNormal.Value.ToString());
+		Native.Near(new Vector2(4.5f, 0f), task.storeHitPoint.Value);
+		Native.Near(new Vector2(-1f, 0f), task.storeHitNormal.Value);
 		Assert.Equal(4.5f, task.storeHitDistance.Value, 4);
 		Assert.Equal(Space.Self, task.space);
 		Assert.Equal(1 << 8, task.layerMask.value);
