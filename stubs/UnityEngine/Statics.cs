@@ -57,10 +57,8 @@ namespace UnityEngine
 		{
 			if (!(distance >= 0f))
 				return default;
-			float max = distance;
 			Vector2 dir = direction.normalized;
-			if (dir.Equals(Vector2.zero))
-				max = 0f;
+			float max = dir.Equals(Vector2.zero) ? 0f : distance;
 			RaycastHit2D best = default;
 			float bestT = float.PositiveInfinity;
 			foreach (Collider2D c in Collider2D.Scene())

@@ -5,6 +5,7 @@ using BehaviorDesigner.Runtime.Tasks.Unity.QDActions;
 using BehaviorDesigner.Runtime.Tasks.Unity.QDPhysics2D;
 using BehaviorDesigner.Runtime.Tasks.Unity.UnityPhysics2D;
 using GameNative;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 using static BehaviorDesigner.Runtime.Tests.Native;
@@ -186,17 +187,17 @@ public class ManagedTaskTests
 		Near(Vector2.zero, task.direction.Value);
 	}
 
-	/// <summary>A guard at (10, 0) facing left (yaw 0) or right (yaw 180), a target circle at the offset from it.</summary>
-	/// <summary>The task's Owner is a native behaviour object that the game wrote into its native field.</summary>
+	/// <summary>A guard at (10, 0) facing left (yaw 0) or right (yaw 180), a target circle at the offset from it. The
+	/// task's Owner is a native behaviour object that the game wrote into its native field.</summary>
 	private static (SemicircleCheck task, GameObject guard, GameObject prey, System.IntPtr behavior) Semicircle(float dx, float dy, float yaw = 0f, float angle = 90f, float offset = 0f)
 	{
 		FrameLoop.Reset();
 		GameObject guard = Body("guard", 10f, 0f), prey = Body("prey", 10f + dx, dy);
 		guard.transform.localRotation = Quaternion.Euler(0f, yaw, 0f);
 		prey.AddComponent<CircleCollider2D>();
-		System.IntPtr behavior = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Native.Class<Behavior>());
+		System.IntPtr behavior = IL2CPP.il2cpp_object_new(Class<Behavior>());
 		var task = new SemicircleCheck { angle = angle, Offsetangle = offset, waitTime = 1f, storeHitObject = new SharedGameObject(), storeHitPosition = Vector3.zero };
-		Il2CppInterop.Runtime.Il2CppHost.Write(task.Pointer, Native.Field<Task>("Owner"), behavior);
+		Il2CppHost.Write(task.Pointer, Field<Task>("Owner"), behavior);
 		return (Started(task, guard), guard, prey, behavior);
 	}
 
