@@ -78,8 +78,12 @@ public class ManagedTaskTests
 		Assert.Equal((2f, 2f), (selfChanger.time, targetChanger.time));
 		Assert.Equal(new[] { ("FadeIn", 2f) }, selfChanger.fades);
 		Assert.Empty(targetChanger.fades);
-		// Running once, then Success; the next run starts over.
-		Assert.Equal(new[] { TaskStatus.Running, TaskStatus.Success, TaskStatus.Running }, new[] { Frame(task, 0.5f), Frame(task, 0.5f), Frame(task, 0.5f) });
+		// Running until the 2 s have passed, then Success; the next run starts over.
+		for (int i = 0; i < 5; i++)
+		{
+			Assert.Equal(TaskStatus.Running, Frame(task, 0.5f));
+		}
+		Assert.Equal(new[] { TaskStatus.Success, TaskStatus.Running }, new[] { Frame(task, 0.5f), Frame(task, 0.5f) });
 		task.OnReset();
 		Assert.Equal(TaskStatus.Running, Frame(task));
 	}

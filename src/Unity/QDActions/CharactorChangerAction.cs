@@ -41,9 +41,8 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.QDActions
 
         public override TaskStatus OnUpdate()
         {
-            // isstart is cleared on the first tick, so the task returns Running once and then
-            // Success, however large time is.
-            if (isstart&&DeltaTime <= time.Value)
+            // The task returns Running until the accumulated time exceeds time, then Success.
+            if (DeltaTime <= time.Value)
             {
                 isstart = false;
                 DeltaTime += Time.deltaTime;
