@@ -153,6 +153,12 @@ public class ManagedTaskTests
 		Assert.Equal(TaskStatus.Failure, Frame(Started(move, scout)));
 		Assert.Null(move.storeHitObject.Value);
 		Near(Vector3.zero, body.transform.position);
+		// Left empty, the origin is the object running the task.
+		move = new RayCastCheckAndMove { originGameObject = new SharedGameObject(), direction = new Vector2(1f, 0f), Offset = Vector2.zero, layerMask = -1,
+			storeHitObject = new SharedGameObject(), storeHitPosition = Vector3.zero, storeHitPoint = Vector2.zero, storeHitNormal = Vector2.zero, storeHitDistance = 0f };
+		Assert.Equal(TaskStatus.Success, Frame(Started(move, scout)));
+		Assert.Same(scout, move.originGameObject.Value);
+		Near(new Vector3(40f, 0f, 0f), body.transform.position);
 	}
 
 	[Fact]

@@ -34,6 +34,15 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.QDPhysics2D
 
         private Rigidbody2D rigidbody2D;
 
+        public override void OnAwake()
+        {
+            // Falls back to the object running the task.
+            if (originGameObject.Value == null)
+            {
+                originGameObject.Value = gameObject;
+            }
+        }
+
         public override void OnStart()
         {
             // The body is looked up once each time the task starts, so assigning a different
