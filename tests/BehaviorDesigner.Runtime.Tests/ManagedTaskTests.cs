@@ -338,6 +338,18 @@ public class ManagedTaskTests
 		task.OnReset();
 		Assert.Equal(1.13f, task.jumpTime.Value);
 		Assert.Null(task.Obstacles);
+
+		// Toward an obstacle on the left the bounce runs right, and slowing it ends the task too.
+		knight.transform.position = Vector3.zero;
+		crate.transform.position = new Vector3(-4f, 0f, 0f);
+		task = Started(new JumpAttack { Obstacles = Shared(crate), jumpTime = 1f, OffsetY = 0.5f, layerMask = 1 << 9 }, knight);
+		Assert.Equal(-10f, body.velocity.x, 4);
+		knight.transform.position = new Vector3(10.5f, 0f, 0f);
+		task.OnTriggerEnter2D(foeBox);
+		Assert.Equal(TaskStatus.Running, Frame(task));
+		body.velocity = new Vector2(2f, 0f);
+		Assert.Equal(TaskStatus.Success, Frame(task));
+		Assert.False(crateBox.isTrigger);
 	}
 
 	[Fact]

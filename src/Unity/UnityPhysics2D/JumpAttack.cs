@@ -90,7 +90,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.UnityPhysics2D
             {
                 return TaskStatus.Running;
             }
-                if ( rigidbody2D.velocity.x > -SpeedX)
+                if (Mathf.Abs(rigidbody2D.velocity.x) < Mathf.Abs(SpeedX))
                 {
                     if (ObstaclesBoxCollider2D != null)
                     {
