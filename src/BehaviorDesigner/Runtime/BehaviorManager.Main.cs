@@ -76,7 +76,7 @@ namespace BehaviorDesigner.Runtime
 
         public partial class BehaviorThreadLoader
         {
-            // Assigned in the static constructor in BehaviorManager.2.cs.
+            // Assigned in the static constructor in BehaviorManager.ThreadLoading.cs.
             private static readonly IntPtr NativeFieldInfoPtr_behavior, NativeFieldInfoPtr_gameObject, NativeFieldInfoPtr_gameObjectName, NativeFieldInfoPtr_transform, NativeFieldInfoPtr_loadBehaviorAction, NativeFieldInfoPtr_thread, NativeFieldInfoPtr_behaviorTree;
 
             private static readonly IntPtr NativeMethodInfoPtr_get_Behavior_Public_get_Behavior_0, NativeMethodInfoPtr_get_Thread_Public_get_Thread_0, NativeMethodInfoPtr_set_Thread_Public_set_Void_Thread_0, NativeMethodInfoPtr_get_BehaviorTree_Public_get_BehaviorTree_0, NativeMethodInfoPtr__ctor_Public_Void_Behavior_Func_5_Behavior_GameObject_String_Transform_BehaviorTree_0, NativeMethodInfoPtr_LoadBehavior_Public_Void_0;
