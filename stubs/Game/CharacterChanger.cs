@@ -1,5 +1,5 @@
 // Stand-in for the game's component CharacterChanger (Assembly-CSharp), not the game's code: only what
-// src/Unity/QDActions/CharactorChangerAction.cs uses (PLAN.md 3.2). target and time are plain state; FadeOut
+// src/Unity/QDActions/CharactorChangerAction.cs uses. target and time are plain state; FadeOut
 // and FadeIn record the fade asked for, with the time in force, in `fades` (stand-in only).
 using System;
 using System.Collections.Generic;

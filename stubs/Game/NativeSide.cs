@@ -1,5 +1,5 @@
 // Stand-in for the game's native side (its compiled IL2CPP code), not the game: only the bodies that the
-// binding's own managed code runs through (shared/PLAN.md 3.2). The host registers them as it starts.
+// binding's own managed code runs through. The host registers them as it starts.
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop's IL2CPP entry points over the stand-in host (Il2CppHost.cs), in the shapes
-// the binding calls them (shared/GAPS.md section 1); not the real library.
+// the binding calls them; not the real library.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;

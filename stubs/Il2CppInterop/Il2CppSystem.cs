@@ -1,5 +1,5 @@
 // Stand-in for the Il2CppSystem wrappers of the game's mscorlib, over the stand-in host; not the real
-// generated assembly. Only the types and members that the binding names (shared/GAPS.md section 2).
+// generated assembly. Only the types and members that the binding names.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

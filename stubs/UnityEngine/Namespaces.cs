@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine), not the engine: namespaces that the binding in src/ names only
-// in `using` lines (shared/GAPS.md 3.7); one empty anchor class each. (UnityEngine.AI and UnityEngine.Playables
+// in `using` lines; one empty anchor class each. (UnityEngine.AI and UnityEngine.Playables
 // hold NavMeshAgent and PlayableDirector, in Objects.cs.)
 namespace UnityEngine.Animations { internal static class NamespaceAnchor { } }
 namespace UnityEngine.Audio { internal static class NamespaceAnchor { } }

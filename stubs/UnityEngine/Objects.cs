@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine), not the engine: the reference types that the binding in src/
-// names (shared/GAPS.md 3.1), written from its callers. Each is a wrapper over an object allocated through the
+// names, written from its callers. Each is a wrapper over an object allocated through the
 // stand-in IL2CPP host, so it has a native pointer that native fields can hold; the members the managed tasks
-// call keep plain managed state in the wrapper (PLAN.md 3.3). Members marked "stand-in" are not Unity's: tests
+// call keep plain managed state in the wrapper. Members marked "stand-in" are not Unity's: tests
 // use them to set up or observe a scene.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine), not the engine: the static classes that the managed tasks in
-// src/ call (Time, Physics2D, Gizmos, Mathf; shared/GAPS.md 3.2, 3.4), written from their callers, plus two
+// src/ call (Time, Physics2D, Gizmos, Mathf), written from their callers, plus two
 // stand-in-only pieces that play the engine's part for tests and the example: FrameLoop (advances Time,
 // resets the scene) and GizmoDraw (what Gizmos recorded).
 using System;

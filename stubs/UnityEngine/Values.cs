@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine), not the engine: the value types, enums and maths that the
-// binding in src/ names (shared/GAPS.md 3.2, 3.3), written from its callers. Structs are blittable, since
+// binding in src/ names, written from its callers. Structs are blittable, since
 // the binding reads and writes them in native memory; enums keep Unity's numbers.
 using System;
 using System.Runtime.InteropServices;

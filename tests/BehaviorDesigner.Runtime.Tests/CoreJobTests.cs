@@ -1,4 +1,4 @@
-// Jobs 4 to 8: composite and decorator tasks, reflection tasks, task attributes, BehaviorManager, TaskCoroutine
+// Composite and decorator tasks, reflection tasks, task attributes, BehaviorManager, TaskCoroutine
 // and BehaviorGameGUI through their wrappers on the stand-in host, the tests playing the game's native side.
 using System;
 using System.Collections.Generic;

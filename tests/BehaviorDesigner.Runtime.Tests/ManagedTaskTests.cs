@@ -1,4 +1,4 @@
-// Job 10: the managed tasks, run as the library's users run them: made with new, shared variables set,
+// The managed tasks, run as the library's users run them: made with new, shared variables set,
 // transform/gameObject set to objects of a stand-in scene (Owner written natively, as the game does), then OnAwake/OnStart and OnUpdate frame by frame.
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Unity.QDActions;

@@ -1,4 +1,4 @@
-// Jobs 1 and 2: native objects and native calls through the wrappers on the stand-in host.
+// Native objects and native calls through the wrappers on the stand-in host.
 using System;
 using BehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// Job 3: shared variables through their wrappers and the game's native get_Value/set_Value/op_Implicit.
+// Shared variables through their wrappers and the game's native get_Value/set_Value/op_Implicit.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

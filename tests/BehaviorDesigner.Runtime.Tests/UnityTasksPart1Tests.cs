@@ -1,4 +1,4 @@
-// Job 9, part 1: the wrapper tasks of src/Unity Math, UnityString, UnityTime, UnityDebug, UnityInput,
+// The wrapper tasks of src/Unity Math, UnityString, UnityTime, UnityDebug, UnityInput,
 // UnityPlayerPrefs, UnityLayerMask, SharedVariables, UnityVector2, UnityVector3 and UnityQuaternion. Each test
 // sets a task's fields through its wrapper, registers the task's native OnUpdate body as the game would (it
 // reads the fields through the host's own handles and writes the task's result variable), runs the task through

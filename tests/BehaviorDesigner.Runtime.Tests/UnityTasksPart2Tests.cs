@@ -1,4 +1,4 @@
-// Job 9, part 2: the wrapper tasks of src/Unity/UnityGameObject, UnityTransform, UnityRigidbody, UnityRigidbody2D,
+// The wrapper tasks of src/Unity/UnityGameObject, UnityTransform, UnityRigidbody, UnityRigidbody2D,
 // Collider, UnityBoxCollider2D, UnityCircleCollider2D, UnityCapsuleCollider, UnitySphereCollider,
 // UnityCharacterController, UnityPhysics and UnityPhysics2D/Raycast.cs. Each test sets a task's fields through its
 // wrapper, runs the native bodies the game registers (they read the fields through the host's own handles), and reads

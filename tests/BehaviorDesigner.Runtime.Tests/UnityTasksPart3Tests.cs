@@ -1,4 +1,4 @@
-// Job 9, part 3: the wrapper tasks of src/Unity/UnityAnimator, UnityAnimation, UnityAudioSource,
+// The wrapper tasks of src/Unity/UnityAnimator, UnityAnimation, UnityAudioSource,
 // UnityParticleSystem, UnityLight, UnityRenderer, UnityNavMeshAgent and Timeline. Each test plays the game:
 // OnStart caches the target's component, OnUpdate reads the fields the wrapper wrote through the host's own
 // handles, OnReset clears them; the test reads what comes back through the wrapper's properties.
