@@ -26,7 +26,7 @@ using Tf = BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform;
 
 namespace BehaviorDesigner.Runtime.Tests;
 
-public class UnityTasksPart2Tests
+public class UnityObjectAndPhysicsTasksTests
 {
 	private static readonly IntPtr Done = IntPtr.Zero;
 

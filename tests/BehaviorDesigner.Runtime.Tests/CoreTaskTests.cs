@@ -14,7 +14,7 @@ using Tree = BehaviorDesigner.Runtime.BehaviorManager.BehaviorTree;
 
 namespace BehaviorDesigner.Runtime.Tests;
 
-public class CoreJobTests
+public class CoreTaskTests
 {
 	private readonly List<string> calls = new();
 

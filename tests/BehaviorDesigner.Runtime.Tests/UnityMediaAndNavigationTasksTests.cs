@@ -21,7 +21,7 @@ using Timeline = BehaviorDesigner.Runtime.Tasks.Unity.Timeline;
 
 namespace BehaviorDesigner.Runtime.Tests;
 
-public class UnityTasksPart3Tests
+public class UnityMediaAndNavigationTasksTests
 {
 	private static IntPtr F<T>(string name) => Native.Field<T>(name);
 

@@ -25,7 +25,7 @@ using Vector3s = BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3;
 
 namespace BehaviorDesigner.Runtime.Tests;
 
-public class UnityTasksPart1Tests
+public class UnityValueTasksTests
 {
 	/// <summary>The object a task's field holds, read as the game's code reads it.</summary>
 	private static T Get<TTask, T>(IntPtr task, string field) where T : Il2CppObjectBase => Il2CppHost.ReadObject<T>(task, Native.Field<TTask>(field));
